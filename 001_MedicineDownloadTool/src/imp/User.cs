@@ -1,0 +1,37 @@
+namespace MedicineDownloadTool.imp
+{
+    using System;
+    using System.Security.Cryptography;
+    using System.Text;
+
+    public class User
+    {
+        // Fields
+        private string userName;
+        private string passWord;
+
+        // Methods
+        internal User(string userName, string passWord)
+        {
+            this.userName = userName;
+            this.passWord = HashString(passWord).ToLower();
+        }
+
+        public string getUserName()
+        {
+            return userName;
+        }
+
+        public string getPassWord()
+        {
+            return passWord;
+        }
+
+        public static string HashString(string sInputString)
+        {
+            MD5 md = MD5.Create();
+            string str = BitConverter.ToString(md.ComputeHash(Encoding.Default.GetBytes(sInputString))).Replace("-", "");
+            return str.ToLower();
+        }
+    }
+}

@@ -335,13 +335,13 @@ namespace MedicineDownloadTool.imp
         {
             String p = path;
             // Accepts either separator. Each prefix from the second segment on is checked.
-            // CreateDirectory also makes missing parents, so "D:/a/b" ensures "D:\a\" and
-            // "D:\a\b\".
+            // CreateDirectory also makes missing parents, so "D:\a\b" ensures "D:/a/" and
+            // "D:/a/b/".
             String[] ps = p.Split('\\', '/');
-            String fp = ps[0] + "\\";
+            String fp = ps[0] + "/";
             for (int i = 1; i < ps.Length; i++)
             {
-                fp += ps[i] + "\\";
+                fp += ps[i] + "/";
                 if (!Directory.Exists(fp))
                     Directory.CreateDirectory(fp);
             }
@@ -485,7 +485,7 @@ namespace MedicineDownloadTool.imp
             byte[] bs = appc.approvedProductSimplifiedInfoList(start, true, end, true);
             // Month and day are not zero-padded. FileMode.Create overwrites an earlier file for
             // the same range.
-            string desPath = currentPath + "\\" + "Approved_"
+            string desPath = currentPath + "/" + "Approved_"
                 + start.Year + "_" + start.Month + "_" + start.Day + "_TO_"
                 + end.Year + "_" + end.Month + "_" + end.Day + ".xml";
             Console.WriteLine(desPath + "\nbyte length:" + bs.Length);
@@ -499,7 +499,7 @@ namespace MedicineDownloadTool.imp
         {
             byte[] bs = canc.canceledProductSimplifiedInfoList(start, true, end, true);
             // Same naming and overwrite rule as the approved list, with a Canceled_ prefix.
-            string desPath = currentPath + "\\" + "Canceled_"
+            string desPath = currentPath + "/" + "Canceled_"
                 + start.Year + "_" + start.Month + "_" + start.Day + "_TO_"
                 + end.Year + "_" + end.Month + "_" + end.Day + ".xml";
             Console.WriteLine(desPath + "\nbyte length:" + bs.Length);

@@ -1,8 +1,8 @@
 namespace MedicineDownloadTool.imp
 {
-    using System;
-    using System.Security.Cryptography;
-    using System.Text;
+    using global::System;
+    using global::System.Security.Cryptography;
+    using global::System.Text;
 
     public class User
     {

@@ -13,12 +13,6 @@ namespace MedicineDownloadTool.ui
     public partial class MainFrame : Form
     {
         /// <summary>
-        /// Signature for changing a task's state text by row from outside the UI thread, through
-        /// Invoke.
-        /// </summary>
-        private delegate void setStateOfTasksTableDelegate(int row, string state);//委托用以改变当前任务的状态
-
-        /// <summary>
         /// Static, so set once per process and shared by every form instance.
         /// </summary>
         private static DateTime firstDate = DateTime.Parse("2010-1-1");//开始的日期

@@ -3,7 +3,7 @@ namespace MedicineDownloadTool.approvedProductList {
     
     /// <summary>
     /// Client of the ApprovedProductListImpService web service.
-    /// Its address is the appSetting of the same name in the tool's App.config.
+    /// Its address is the appSetting of the same name in the tool's own config file (App.config).
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -12,7 +12,7 @@ namespace MedicineDownloadTool.approvedProductList {
     public partial class ApprovedProductListImpService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public ApprovedProductListImpService() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["ApprovedProductListImpService"];
+            this.Url = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(ApprovedProductListImpService).Assembly.Location).AppSettings.Settings["ApprovedProductListImpService"].Value;
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://web.service.renvidex.com/", ResponseNamespace="http://web.service.renvidex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -3,7 +3,7 @@ namespace MedicineDownloadTool.canceledProductList {
     
     /// <summary>
     /// Client of the CanceledProductListImplService web service.
-    /// Its address is the appSetting of the same name in the tool's App.config.
+    /// Its address is the appSetting of the same name in the tool's own config file (App.config).
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -12,7 +12,7 @@ namespace MedicineDownloadTool.canceledProductList {
     public partial class CanceledProductListImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public CanceledProductListImplService() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["CanceledProductListImplService"];
+            this.Url = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(CanceledProductListImplService).Assembly.Location).AppSettings.Settings["CanceledProductListImplService"].Value;
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://web.service.renvidex.com/", ResponseNamespace="http://web.service.renvidex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

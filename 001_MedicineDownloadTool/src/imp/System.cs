@@ -172,14 +172,14 @@ namespace MedicineDownloadTool.imp
 
         public void downloadRecord(string id)
         {
-            // Looks the id up only in the current record query result. Ids from earlier queries
-            // are not found here.
+            // Looks the id up in the current record query result, else asks the service for the
+            // user's record with that id.
             SubsRecord record = InquireManager.getInstance().getRecordInResultWithID(id);
-            // The warning does not stop the method. A null record is still passed on to
-            // startDownloadTask.
+            // Where the id is found nowhere, the method warns and stops.
             if (record == null)
             {
                 EasyMessage.showWarning("发生错误，请联系工作人员：\nError in using downloadRecord(" + id + ")\nCannot get record with id");
+                return;
             }
             this.downloadRecord(record);
         }

@@ -3,7 +3,7 @@ namespace MedicineDownloadTool.productDownload {
     
     /// <summary>
     /// Client of the ProductDownloadServiceImplService web service.
-    /// Its address is the appSetting of the same name in the tool's App.config.
+    /// Its address is the appSetting of the same name in the tool's own config file (App.config).
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -12,7 +12,7 @@ namespace MedicineDownloadTool.productDownload {
     public partial class ProductDownloadServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public ProductDownloadServiceImplService() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["ProductDownloadServiceImplService"];
+            this.Url = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(ProductDownloadServiceImplService).Assembly.Location).AppSettings.Settings["ProductDownloadServiceImplService"].Value;
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://web.service.renvidex.com/", ResponseNamespace="http://web.service.renvidex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

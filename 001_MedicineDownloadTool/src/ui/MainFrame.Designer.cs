@@ -459,6 +459,7 @@ namespace MedicineDownloadTool.ui
             this.tasks_table.AllowUserToDeleteRows = false;
             this.tasks_table.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
             this.tasks_table.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.tasks_table.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.tasks_table.ReadOnly = true;
             this.tasks_table.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.tasks_table.Location = new Point(6, 36);
@@ -671,6 +672,7 @@ namespace MedicineDownloadTool.ui
             this.records_table.AllowUserToDeleteRows = false;
             this.records_table.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
             this.records_table.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.records_table.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.records_table.ReadOnly = true;
             this.records_table.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.records_table.Location = new Point(6, 66);
@@ -749,6 +751,7 @@ namespace MedicineDownloadTool.ui
             this.download_table.AllowUserToDeleteRows = false;
             this.download_table.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
             this.download_table.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.download_table.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.download_table.ReadOnly = true;
             this.download_table.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.download_table.Location = new Point(6, 36);
@@ -1019,6 +1022,7 @@ namespace MedicineDownloadTool.ui
             this.dgv_31.AllowUserToDeleteRows = false;
             this.dgv_31.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
             this.dgv_31.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgv_31.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.dgv_31.ReadOnly = true;
             this.dgv_31.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgv_31.Location = new Point(6, 66);
@@ -1193,6 +1197,7 @@ namespace MedicineDownloadTool.ui
             this.dgv_32.AllowUserToDeleteRows = false;
             this.dgv_32.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
             this.dgv_32.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgv_32.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.dgv_32.ReadOnly = true;
             this.dgv_32.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgv_32.Location = new Point(6, 66);

@@ -452,7 +452,7 @@ namespace MedicineDownloadTool.ui
             //更新时间/页码信息
             current_31.Text = sys.getApprovedResultCurrentPageIndex().ToString();
             total_31.Text = sys.getApprovedResultTotalPageNum().ToString();
-            fromLab_32.Text = sys.getApprovedResultToDate().ToShortDateString();
+            toLab_31.Text = sys.getApprovedResultToDate().ToShortDateString();
         }
 
         private void showCanceledPage(List<canceledProductList.productSimplified> list)

@@ -98,14 +98,18 @@ namespace Tests
         }
 
         [Fact]
-        public void DownloadingARecordWritesItsZip()
+        public void DownloadingAPageOfRecordsWritesAZipEach()
         {
+            // More records than parallel downloads: the queued ones wait for a free slot.
             var sys = tool.SignIn();
-            sys.inquireRecordList(First, DateTime.Now, "1");
-            sys.downloadRecords(new[] { "1001" });
-            Assert.Equal("完成下载", ToolFixture.WaitForState(sys, "1001", "完成下载"));
-            using (var zip = ZipFile.OpenRead(Download("1001_阿司匹林片_哈药集团.zip")))
-                Assert.Contains("1001", new StreamReader(zip.GetEntry("record.xml").Open()).ReadToEnd());
+            sys.inquireRecordList(First, DateTime.Now, null);
+            sys.adjustRecord(EAdjustType.next);
+            string[] ids = sys.adjustRecord(EAdjustType.next).Select(r => r.getRecordIdString()).ToArray();
+            Assert.Equal(10, ids.Length);
+            sys.downloadRecords(ids);
+            Assert.All(ids, id => Assert.Equal("完成下载", ToolFixture.WaitForState(sys, id, "完成下载")));
+            using (var zip = ZipFile.OpenRead(Download("1021_感冒灵片_哈药集团.zip")))
+                Assert.Contains("1021", new StreamReader(zip.GetEntry("record.xml").Open()).ReadToEnd());
         }
 
         [Fact]

@@ -96,13 +96,18 @@ namespace MedicineDownloadTool.imp
        
         private void temp(Object o)
         {
+            // One of the manager's download slots is held until doTask finishes, so at most the
+            // set number of downloads run at once.
+            Semaphore slots = DownloadTaskManager.getInstance().getSlots();
+            slots.WaitOne();
             Console.WriteLine("begin:"+medId);
             Thread t = new Thread(doTask);
             // sem must be assigned before t.Start(), because doTask releases it.
             sem = new Semaphore(0, 1);
             t.Start();
-            // Blocks this thread-pool thread until doTask finishes.
+            // Blocks this thread until doTask finishes.
             sem.WaitOne();
+            slots.Release();
             Console.WriteLine("finish:" + medId);
         }
 
@@ -115,8 +120,9 @@ namespace MedicineDownloadTool.imp
             {
                 int workerThreads, completionPortThreads;
                 ThreadPool.GetAvailableThreads(out workerThreads, out completionPortThreads);
-                // The "hello" state object is ignored by temp.
-                ThreadPool.QueueUserWorkItem(new WaitCallback(this.temp),"hello");
+                // The "hello" state object is ignored by temp. temp waits on its own thread, not a
+                // pool thread: under Mono the service call needs the pool, so waiting there starves it.
+                new Thread(this.temp).Start("hello");
             }
             else if (state == ETaskState.doing)
             {

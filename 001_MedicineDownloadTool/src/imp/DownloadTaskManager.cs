@@ -23,6 +23,7 @@ namespace MedicineDownloadTool.imp
         static DownloadTaskManager instance = new DownloadTaskManager();
         private String currentPath = null;
         private int maxThread;
+        private Semaphore slots;
         private Hashtable tasks_map;
         private List<DownloadTask> tasks_list;
         private bool isDeleteB;
@@ -303,6 +304,15 @@ namespace MedicineDownloadTool.imp
             Console.WriteLine("All Finished");
         }
 
+        /// <summary>
+        /// The download slots, one for each of the maxThread downloads that may run at once. A
+        /// new count makes new slots; running tasks give back the ones they took.
+        /// </summary>
+        internal Semaphore getSlots()
+        {
+            return slots;
+        }
+
         internal int getMaxThread()
         {
             return this.maxThread;
@@ -318,6 +328,7 @@ namespace MedicineDownloadTool.imp
             if (max < cpus)
                 max = cpus;
             maxThread = max;
+            slots = new Semaphore(maxThread, maxThread);
             bool rd = ThreadPool.SetMaxThreads(maxThread, maxThread);
             Console.WriteLine("Set max=" + maxThread + ":" + rd);
         }

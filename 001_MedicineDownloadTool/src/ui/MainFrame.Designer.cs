@@ -207,14 +207,18 @@ namespace MedicineDownloadTool.ui
             this.main_tab.Controls.Add(this.tab_31);
             this.main_tab.Controls.Add(this.tab_32);
             this.main_tab.Dock = DockStyle.Fill;
+            this.main_tab.Location = new Point(170, 0);
             this.main_tab.Name = "main_tab";
             this.main_tab.SelectedIndex = 0;
+            this.main_tab.Size = new Size(800, 600);
             this.main_tab.TabIndex = 1;
             // 
             // tab_root1
             // 
+            this.tab_root1.Location = new Point(4, 22);
             this.tab_root1.Name = "tab_root1";
             this.tab_root1.Padding = new Padding(3);
+            this.tab_root1.Size = new Size(792, 574);
             this.tab_root1.Text = "订阅";
             this.tab_root1.UseVisualStyleBackColor = true;
             // 
@@ -229,8 +233,10 @@ namespace MedicineDownloadTool.ui
             this.tab_11.Controls.Add(this.label2);
             this.tab_11.Controls.Add(this.pageTotalLab_11);
             this.tab_11.Controls.Add(this.tasks_table);
+            this.tab_11.Location = new Point(4, 22);
             this.tab_11.Name = "tab_11";
             this.tab_11.Padding = new Padding(3);
+            this.tab_11.Size = new Size(792, 574);
             this.tab_11.Text = "订阅任务";
             this.tab_11.UseVisualStyleBackColor = true;
             // 
@@ -262,15 +268,19 @@ namespace MedicineDownloadTool.ui
             this.tab_12.Controls.Add(this.linkLabel5);
             this.tab_12.Controls.Add(this.linkLabel6);
             this.tab_12.Controls.Add(this.records_table);
+            this.tab_12.Location = new Point(4, 22);
             this.tab_12.Name = "tab_12";
             this.tab_12.Padding = new Padding(3);
+            this.tab_12.Size = new Size(792, 574);
             this.tab_12.Text = "订阅记录";
             this.tab_12.UseVisualStyleBackColor = true;
             // 
             // tab_root2
             // 
+            this.tab_root2.Location = new Point(4, 22);
             this.tab_root2.Name = "tab_root2";
             this.tab_root2.Padding = new Padding(3);
+            this.tab_root2.Size = new Size(792, 574);
             this.tab_root2.Text = "下载";
             this.tab_root2.UseVisualStyleBackColor = true;
             // 
@@ -285,8 +295,10 @@ namespace MedicineDownloadTool.ui
             this.tab_21.Controls.Add(this.label12);
             this.tab_21.Controls.Add(this.taskPageNumLab);
             this.tab_21.Controls.Add(this.download_table);
+            this.tab_21.Location = new Point(4, 22);
             this.tab_21.Name = "tab_21";
             this.tab_21.Padding = new Padding(3);
+            this.tab_21.Size = new Size(792, 574);
             this.tab_21.Text = "下载管理";
             this.tab_21.UseVisualStyleBackColor = true;
             // 
@@ -299,8 +311,10 @@ namespace MedicineDownloadTool.ui
             this.tab_22.Controls.Add(this.taskNumComb);
             this.tab_22.Controls.Add(this.isDeleteFileCBOX);
             this.tab_22.Controls.Add(this.saveConfigBut);
+            this.tab_22.Location = new Point(4, 22);
             this.tab_22.Name = "tab_22";
             this.tab_22.Padding = new Padding(3);
+            this.tab_22.Size = new Size(792, 574);
             this.tab_22.Text = "设置";
             this.tab_22.UseVisualStyleBackColor = true;
             // 
@@ -323,8 +337,10 @@ namespace MedicineDownloadTool.ui
             this.tab_root3.Controls.Add(this.tPage_4);
             this.tab_root3.Controls.Add(this.button11);
             this.tab_root3.Controls.Add(this.dgv_4);
+            this.tab_root3.Location = new Point(4, 22);
             this.tab_root3.Name = "tab_root3";
             this.tab_root3.Padding = new Padding(3);
+            this.tab_root3.Size = new Size(792, 574);
             this.tab_root3.Text = "合并";
             this.tab_root3.UseVisualStyleBackColor = true;
             // 
@@ -356,8 +372,10 @@ namespace MedicineDownloadTool.ui
             this.tab_31.Controls.Add(this.linkLabel40);
             this.tab_31.Controls.Add(this.linkLabel39);
             this.tab_31.Controls.Add(this.dgv_31);
+            this.tab_31.Location = new Point(4, 22);
             this.tab_31.Name = "tab_31";
             this.tab_31.Padding = new Padding(3);
+            this.tab_31.Size = new Size(792, 574);
             this.tab_31.Text = "通过产品";
             this.tab_31.UseVisualStyleBackColor = true;
             // 
@@ -384,8 +402,10 @@ namespace MedicineDownloadTool.ui
             this.tab_32.Controls.Add(this.toLab_32);
             this.tab_32.Controls.Add(this.linkLabel46);
             this.tab_32.Controls.Add(this.dgv_32);
+            this.tab_32.Location = new Point(4, 22);
             this.tab_32.Name = "tab_32";
             this.tab_32.Padding = new Padding(3);
+            this.tab_32.Size = new Size(792, 574);
             this.tab_32.Text = "撤销产品";
             this.tab_32.UseVisualStyleBackColor = true;
             // 
@@ -473,6 +493,7 @@ namespace MedicineDownloadTool.ui
             this.monthCalendar1.MaxSelectionCount = 1;
             this.monthCalendar1.Location = new Point(40, 32);
             this.monthCalendar1.Name = "monthCalendar1";
+            this.monthCalendar1.Size = new Size(227, 162);
             this.monthCalendar1.TabIndex = 11;
             this.monthCalendar1.DateSelected += new DateRangeEventHandler(this.monthCalendar1_DateSelected);
             // 
@@ -481,6 +502,7 @@ namespace MedicineDownloadTool.ui
             this.monthCalendar2.MaxSelectionCount = 1;
             this.monthCalendar2.Location = new Point(220, 32);
             this.monthCalendar2.Name = "monthCalendar2";
+            this.monthCalendar2.Size = new Size(227, 162);
             this.monthCalendar2.TabIndex = 12;
             this.monthCalendar2.DateSelected += new DateRangeEventHandler(this.monthCalendar2_DateSelected);
             // 
@@ -823,6 +845,7 @@ namespace MedicineDownloadTool.ui
             this.monthCalendar31_f.MaxSelectionCount = 1;
             this.monthCalendar31_f.Location = new Point(40, 32);
             this.monthCalendar31_f.Name = "monthCalendar31_f";
+            this.monthCalendar31_f.Size = new Size(227, 162);
             this.monthCalendar31_f.TabIndex = 53;
             this.monthCalendar31_f.DateSelected += new DateRangeEventHandler(this.monthCalendar31_f_DateSelected);
             // 
@@ -831,6 +854,7 @@ namespace MedicineDownloadTool.ui
             this.monthCalendar31_t.MaxSelectionCount = 1;
             this.monthCalendar31_t.Location = new Point(200, 32);
             this.monthCalendar31_t.Name = "monthCalendar31_t";
+            this.monthCalendar31_t.Size = new Size(227, 162);
             this.monthCalendar31_t.TabIndex = 54;
             this.monthCalendar31_t.DateSelected += new DateRangeEventHandler(this.monthCalendar31_t_DateSelected);
             // 
@@ -1035,6 +1059,7 @@ namespace MedicineDownloadTool.ui
             this.monthCalendar32_f.MaxSelectionCount = 1;
             this.monthCalendar32_f.Location = new Point(40, 32);
             this.monthCalendar32_f.Name = "monthCalendar32_f";
+            this.monthCalendar32_f.Size = new Size(227, 162);
             this.monthCalendar32_f.TabIndex = 79;
             this.monthCalendar32_f.DateSelected += new DateRangeEventHandler(this.monthCalendar_32_f_DateSelected);
             // 
@@ -1043,6 +1068,7 @@ namespace MedicineDownloadTool.ui
             this.monthCalendar32_t.MaxSelectionCount = 1;
             this.monthCalendar32_t.Location = new Point(200, 32);
             this.monthCalendar32_t.Name = "monthCalendar32_t";
+            this.monthCalendar32_t.Size = new Size(227, 162);
             this.monthCalendar32_t.TabIndex = 80;
             this.monthCalendar32_t.DateSelected += new DateRangeEventHandler(this.monthCalendar_32_t_DateSelected);
             // 

@@ -65,6 +65,8 @@ namespace Tests
             Assert.Equal(3, sys.getTasksResultCurrentPageIndex());
             Assert.Equal("11", sys.adjustTask(EAdjustType.previous)[0].getTaskIdString());
             Assert.Equal("1", sys.adjustTask(EAdjustType.start)[0].getTaskIdString());
+            Assert.Equal(Enumerable.Range(1, 10).Select(i => i.ToString()), sys.adjustTask(EAdjustType.previous).Select(t => t.getTaskIdString()));
+            Assert.Equal(1, sys.getTasksResultCurrentPageIndex());
         }
 
         [Fact]

@@ -61,10 +61,9 @@ namespace MedicineDownloadTool.imp
                     }
                 }
             }
-            else
+            else if (type == EAdjustType.end)
             {
-                // This branch handles end, and also a next or previous request that failed its
-                // bounds test. Either way it loads the last page.
+                // This branch handles end: it loads the last page.
                 int remainder = total % InquireManager.getShowNumber();
                 // total 25, size 10: remainder 5, so offset 20. total 30: remainder 0, so offset
                 // 30-10 = 20. total 0 gives -10.

@@ -15,8 +15,7 @@ namespace Tests
     /// </summary>
     public class ToolFixture : IDisposable
     {
-        static readonly int Port = new Uri(ConfigurationManager.OpenExeConfiguration(typeof(MainFrame).Assembly.Location)
-            .AppSettings.Settings["ProductDownloadServiceImplService"].Value).Port;
+        static readonly int Port = new Uri(ConfigurationManager.AppSettings["ProductDownloadServiceImplService"]).Port;
         public readonly string Folder = Files.NewFolder();
         public readonly MainFrame Frame;
         private Process server;

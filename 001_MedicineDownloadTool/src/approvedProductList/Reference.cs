@@ -12,7 +12,7 @@ namespace MedicineDownloadTool.approvedProductList {
     public partial class ApprovedProductListImpService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public ApprovedProductListImpService() {
-            this.Url = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(ApprovedProductListImpService).Assembly.Location).AppSettings.Settings["ApprovedProductListImpService"].Value;
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["ApprovedProductListImpService"];
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://web.service.renvidex.com/", ResponseNamespace="http://web.service.renvidex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

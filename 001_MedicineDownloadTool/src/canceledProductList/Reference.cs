@@ -12,7 +12,7 @@ namespace MedicineDownloadTool.canceledProductList {
     public partial class CanceledProductListImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public CanceledProductListImplService() {
-            this.Url = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(CanceledProductListImplService).Assembly.Location).AppSettings.Settings["CanceledProductListImplService"].Value;
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["CanceledProductListImplService"];
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://web.service.renvidex.com/", ResponseNamespace="http://web.service.renvidex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -12,7 +12,7 @@ namespace MedicineDownloadTool.productDownload {
     public partial class ProductDownloadServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public ProductDownloadServiceImplService() {
-            this.Url = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(ProductDownloadServiceImplService).Assembly.Location).AppSettings.Settings["ProductDownloadServiceImplService"].Value;
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["ProductDownloadServiceImplService"];
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://web.service.renvidex.com/", ResponseNamespace="http://web.service.renvidex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using MergeDB;
 using Xunit;
 
@@ -36,6 +37,8 @@ namespace Tests
             Assert.Equal(new[] { "C1", "app-C1", "gmp-C1" }, Enumerable.Range(6, 3).Select(c => Files.Cell(excel, 2, c)));
             Assert.Equal(new[] { "C2", "app-C2", "gmp-C2" }, Enumerable.Range(6, 3).Select(c => Files.Cell(excel, 3, c)));
             Assert.Equal("", Files.Cell(excel, 4, 6));
+            // Main quits the shared Excel instance it started.
+            Assert.Null(typeof(ExcelAccess).GetField("app", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
         }
 
         [Fact]

@@ -42,7 +42,16 @@ namespace MergeDB
             }
 
             DataSet dataSet = new DataSet();
-            dataSet.ReadXml(xmlFile);
+            try
+            {
+                dataSet.ReadXml(xmlFile);
+            }
+            catch
+            {
+                // The caller gets no linker to close, so the workbook is closed here.
+                excel.close();
+                throw;
+            }
 
             foreach (LocalProduct product in all)
             {

@@ -18,9 +18,16 @@ namespace MergeDB
                 // returned the rows.
                 product.setSFDAByIndex(0);
             }
-            linker.save();
-            // closeApp is not called, so the Excel process started here is left running.
-            linker.close();
+            // The workbook is closed and Excel quit even when saving fails.
+            try
+            {
+                linker.save();
+            }
+            finally
+            {
+                linker.close();
+                ExcelAccess.closeApp();
+            }
         }
     }
 }

@@ -155,13 +155,14 @@ namespace MedicineDownloadTool.imp
 
         #region  下载功能
         /// <summary>
-        /// Stops downloads and closes the merge linker before exiting, so nothing further runs
-        /// after Environment.Exit.
+        /// Stops downloads, closes the merge linker and quits Excel before exiting, so nothing
+        /// further runs after Environment.Exit.
         /// </summary>
         public void exit()
         {
             DownloadTaskManager.getInstance().exit();
             MergeManager.getInstance().close();
+            MergeDB.ExcelAccess.closeApp();
             Environment.Exit(0);
         }
 

@@ -15,7 +15,7 @@ namespace Tests
     /// </summary>
     public class ToolFixture : IDisposable
     {
-        static readonly int Port = new Uri(ConfigurationManager.AppSettings["ProductDownloadServiceImplService"]).Port;
+        public static readonly int Port = new Uri(ConfigurationManager.AppSettings["ProductDownloadServiceImplService"]).Port;
         public readonly string Folder = Files.NewFolder();
         public readonly MainFrame Frame;
         private Process server;

@@ -4,7 +4,10 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Net;
+using System.Threading;
+using System.Windows.Forms;
 using MedicineDownloadTool.imp;
+using MedicineDownloadTool.ui;
 using Xunit;
 
 namespace Tests
@@ -45,6 +48,37 @@ namespace Tests
             }
             finally
             {
+                tool.StartServer();
+            }
+        }
+
+        [Fact]
+        public void SignInShowsAFailureWhenTheAddressAnswersWithSomethingElse()
+        {
+            tool.StopServer();
+            var other = new HttpListener();
+            other.Prefixes.Add("http://localhost:" + ToolFixture.Port + "/");
+            other.Start();
+            other.BeginGetContext(r => { var c = other.EndGetContext(r); c.Response.ContentType = "text/html"; c.Response.Close(); }, null);
+            var login = new Login();
+            try
+            {
+                login.Show();
+                login.Controls["userBox"].Text = "demo";
+                login.Controls["passBox"].Text = "demo123";
+                ((Button)login.Controls["loginBut"]).PerformClick();
+                for (int i = 0; i < 100 && login.Controls["stateLab"].Text != "登陆失败"; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Assert.Equal("登陆失败", login.Controls["stateLab"].Text);
+                Assert.True(login.Controls["loginBut"].Enabled);
+            }
+            finally
+            {
+                login.Dispose();
+                other.Close();
                 tool.StartServer();
             }
         }

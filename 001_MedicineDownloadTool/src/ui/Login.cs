@@ -50,9 +50,9 @@ namespace MedicineDownloadTool.ui
                 return;
             }
             stateLab.Text = state;
-            // Red is used for exactly the four failure texts set in login(). The strings are
+            // Red is used for exactly the five failure texts set in login(). The strings are
             // compared literally, so any change to one must be made in both places.
-            if (state.Equals("密码错误") || state.Equals("连接服务器失败") || state.Equals("远程通信失败") || state.Equals("连接服务失败"))
+            if (state.Equals("密码错误") || state.Equals("连接服务器失败") || state.Equals("远程通信失败") || state.Equals("连接服务失败") || state.Equals("登陆失败"))
                 this.stateLab.ForeColor = Color.Red;
             else
                 this.stateLab.ForeColor = Color.Black;
@@ -147,6 +147,11 @@ namespace MedicineDownloadTool.ui
             catch (WebException)
             {
                 setState("连接服务失败");
+                setLoginButEnable(true);
+            }
+            catch (Exception)
+            {
+                setState("登陆失败");
                 setLoginButEnable(true);
             }
             finally

@@ -552,9 +552,9 @@ namespace MedicineDownloadTool.ui
                 {
                     string id = (string)tasks.Rows[e.RowIndex][0];
                     Thread t = new Thread(new ParameterizedThreadStart(downloadByTask));
-                    // The row index is fixed at click time, and the worker writes its status text
-                    // back to that row position of tasks.
-                    t.Start(new object[] { id, e.RowIndex });
+                    // The worker writes its status text back to the row that shows this task id, if
+                    // the page on screen still holds it.
+                    t.Start(id);
                 }
                 else
                 {
@@ -564,34 +564,34 @@ namespace MedicineDownloadTool.ui
             }
         }
 
-        private delegate void setStateOfTasksTableDelegate(int row, string state);
-        private void setStateOfTasksTable(int row, string state){
+        private delegate void setStateOfTasksTableDelegate(string id, string state);
+        private void setStateOfTasksTable(string id, string state){
             // Called from the worker thread, so the write to tasks is marshalled to the UI thread.
             // BeginInvoke does not block the worker while the UI thread is busy.
             if (this.InvokeRequired)
             {
-                BeginInvoke(new setStateOfTasksTableDelegate(setStateOfTasksTable) ,new object[] {row, state});
+                BeginInvoke(new setStateOfTasksTableDelegate(setStateOfTasksTable) ,new object[] {id, state});
                 return;
             }
-            tasks.Rows[row][3] = state;
+            foreach (DataRow row in tasks.Rows)
+                if (id.Equals(row[0]))
+                    row[3] = state;
 
         }
 
         private void downloadByTask(Object o)
         {
-            object[] d = (object[])o;
-            string id = (string)d[0];
-            int row = (int)d[1];
+            string id = (string)o;
             // Status sequence on the task row: preparing while the records are fetched, processing
             // while they are queued, then back to "下载" to allow another run.
-            setStateOfTasksTable(row, "正在准备");
+            setStateOfTasksTable(id, "正在准备");
             System.Collections.Generic.List<SubsRecord> list_records = sys.inquireRecordsByTaskId(id);
-            setStateOfTasksTable(row, "处理下载");
+            setStateOfTasksTable(id, "处理下载");
             sys.downloadRecords(list_records);
 
             EasyMessage.showMessage( "完成对订阅任务[id=" + id + "]的下载\n共找到订阅记录 " + list_records.Count + " 条");
 
-            setStateOfTasksTable(row, "下载");
+            setStateOfTasksTable(id, "下载");
             
         }
 

@@ -53,9 +53,12 @@ namespace MedicineDownloadTool.imp
         private void doTask(Object o)
         {
 
-            // Only a task in the pre state downloads.
-            if (state != ETaskState.pre)
+            // Only a task in the pre or failed state downloads; any other gives temp its release.
+            if (state != ETaskState.pre && state != ETaskState.failed)
+            {
+                sem.Release();
                 return;
+            }
             //删除文件
             deleteFile();
             setState(ETaskState.doing);
@@ -70,9 +73,8 @@ namespace MedicineDownloadTool.imp
                 byte[] medInfo = client.getMedicineInfo(System.getUser().getUserName(), System.getUser().getPassWord(),
                      medId);
                 FileInfo medFile = new FileInfo(filePath);
-                FileStream fs = medFile.OpenWrite();
-                fs.Write(medInfo, 0, medInfo.Length);
-                fs.Close();
+                using (FileStream fs = medFile.OpenWrite())
+                    fs.Write(medInfo, 0, medInfo.Length);
                 setState(ETaskState.finished);
 
             }

@@ -193,7 +193,8 @@ namespace MedicineDownloadTool.imp
         }
         /// <summary>
         /// Each call's return becomes the flag for the next record: 0 asks, 1 re-downloads and -1
-        /// skips finished duplicates without asking.
+        /// skips finished duplicates without asking. A record that is not a finished duplicate
+        /// hands the flag on unchanged.
         /// </summary>
         internal void startDownloadTasks(List<SubsRecord> records)
         {
@@ -205,7 +206,7 @@ namespace MedicineDownloadTool.imp
         }
         internal int startDownloadTask(SubsRecord record, int flag)
         {
-            int result = 0;
+            int result = flag;
             String id = record.getRecordIdString();
             bool b = tasks_map.ContainsKey(id);
             if (b)

@@ -97,10 +97,12 @@ namespace MedicineDownloadTool.imp
             else if (type == EAdjustType.end)
             {
                 // Gives the offset of the last page. For example, 30 items at 10 per page gives y
-                // of 0, so the offset is 20. With no items the offset goes negative and is not
-                // clamped.
+                // of 0, so the offset is 20. With no items the offset goes negative and is
+                // clamped to 0.
                 int y = total % InquireManager.getShowNumber();
                 allIndex = total - y - ((y == 0) ? InquireManager.getShowNumber() : 0); ;
+                if (allIndex < 0)
+                    allIndex = 0;
                 buff.Clear();
                 this.currentIndex = 0;
                 MedicineDownloadTool.approvedProductList.productSimplified[] results = client.approvedProductSimplifiedInfoList2Detail(start, true, end, true, allIndex, InquireManager.getShowNumber(), approval, name, manu);

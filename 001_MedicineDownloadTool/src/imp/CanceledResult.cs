@@ -92,10 +92,12 @@ namespace MedicineDownloadTool.imp
             else if (type == EAdjustType.end)
             {
                 // Same last-page offset as in MergeManager. For example, 25 items at 10 per page
-                // gives offset 20. With a total of 0 the offset becomes -size, and it is not
-                // clamped here.
+                // gives offset 20. With a total of 0 the offset becomes -size, which is clamped
+                // to 0.
                 int y = total % InquireManager.getShowNumber();
                 allIndex = total - y - ((y == 0) ? InquireManager.getShowNumber() : 0);
+                if (allIndex < 0)
+                    allIndex = 0;
                 buff.Clear();
                 this.currentIndex = 0;
                 Console.WriteLine("query starting! index=" + allIndex + ";total=" + total);

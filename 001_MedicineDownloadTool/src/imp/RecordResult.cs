@@ -86,6 +86,8 @@ namespace MedicineDownloadTool.imp
             {
                 int y = total % size;
                 allIndex = total - y - ((y == 0) ? size : 0);
+                if (allIndex < 0)
+                    allIndex = 0;
                 readPage();
             }
         }

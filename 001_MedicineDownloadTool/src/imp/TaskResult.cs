@@ -66,8 +66,10 @@ namespace MedicineDownloadTool.imp
                 // This branch handles end: it loads the last page.
                 int remainder = total % InquireManager.getShowNumber();
                 // total 25, size 10: remainder 5, so offset 20. total 30: remainder 0, so offset
-                // 30-10 = 20. total 0 gives -10.
+                // 30-10 = 20. total 0 gives -10, which is clamped to 0.
                 allIndex = total - remainder - ((remainder == 0)?InquireManager.getShowNumber():0);
+                if (allIndex < 0)
+                    allIndex = 0;
                 buff.Clear();
                 currentIndex = 0;
                 productSubscription[] listBuff = client.querySubscribeList(System.getUser().getUserName(),

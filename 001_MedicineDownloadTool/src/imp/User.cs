@@ -29,9 +29,11 @@ namespace MedicineDownloadTool.imp
 
         public static string HashString(string sInputString)
         {
-            MD5 md = MD5.Create();
-            string str = BitConverter.ToString(md.ComputeHash(Encoding.Default.GetBytes(sInputString))).Replace("-", "");
-            return str.ToLower();
+            using (MD5 md = MD5.Create())
+            {
+                string str = BitConverter.ToString(md.ComputeHash(Encoding.Default.GetBytes(sInputString))).Replace("-", "");
+                return str.ToLower();
+            }
         }
     }
 }

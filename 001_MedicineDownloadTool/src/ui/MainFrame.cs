@@ -763,12 +763,10 @@ namespace MedicineDownloadTool.ui
         //##################禁用Ctrl+Tab切换分页##############
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            Keys k = keyData;
-            // Swallows Ctrl+Tab so the tab control cannot switch pages. Back (8) | LButton (1) =
-            // 9, which is the value of Keys.Tab, so this is Control|Tab. Ctrl+Shift+Tab carries
+            // Swallows Ctrl+Tab so the tab control cannot switch pages. Ctrl+Shift+Tab carries
             // the Shift bit and does not match. Returning true marks the key as handled before
             // base processing sees it.
-            if (k == (Keys.Control | Keys.Back | Keys.LButton))
+            if (keyData == (Keys.Control | Keys.Tab))
             {
                 return true;
             }

@@ -100,7 +100,7 @@ namespace MedicineDownloadTool.imp
                 // of 0, so the offset is 20. With no items the offset goes negative and is
                 // clamped to 0.
                 int y = total % InquireManager.getShowNumber();
-                allIndex = total - y - ((y == 0) ? InquireManager.getShowNumber() : 0); ;
+                allIndex = total - y - ((y == 0) ? InquireManager.getShowNumber() : 0);
                 if (allIndex < 0)
                     allIndex = 0;
                 buff.Clear();

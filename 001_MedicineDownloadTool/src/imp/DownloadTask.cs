@@ -120,8 +120,6 @@ namespace MedicineDownloadTool.imp
         {
             if (state == ETaskState.pre || state == ETaskState.failed)
             {
-                int workerThreads, completionPortThreads;
-                ThreadPool.GetAvailableThreads(out workerThreads, out completionPortThreads);
                 // The "hello" state object is ignored by temp. temp waits on its own thread, not a
                 // pool thread: under Mono the service call needs the pool, so waiting there starves it.
                 new Thread(this.temp).Start("hello");

@@ -208,8 +208,7 @@ namespace MedicineDownloadTool.imp
         {
             int result = flag;
             String id = record.getRecordIdString();
-            bool b = tasks_map.ContainsKey(id);
-            if (b)
+            if (tasks_map.ContainsKey(id))
             {
                 //has downloaded?
                 DownloadTask task = (DownloadTask)tasks_map[id];
@@ -345,11 +344,10 @@ namespace MedicineDownloadTool.imp
         }
         private void createPath(String path)
         {
-            String p = path;
             // Accepts either separator. Each prefix from the second segment on is checked.
             // CreateDirectory also makes missing parents, so "D:\a\b" ensures "D:/a/" and
             // "D:/a/b/".
-            String[] ps = p.Split('\\', '/');
+            String[] ps = path.Split('\\', '/');
             String fp = ps[0] + "/";
             for (int i = 1; i < ps.Length; i++)
             {

@@ -47,8 +47,7 @@ namespace MedicineDownloadTool.imp
         public bool login(string user, string password)
         {
             System.user = new User(user, password);
-            bool b = checkPassword(System.user.getUserName(), System.user.getPassWord());
-            return b;
+            return checkPassword(System.user.getUserName(), System.user.getPassWord());
         }
 
         /// <summary>

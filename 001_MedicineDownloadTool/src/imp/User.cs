@@ -6,11 +6,9 @@ namespace MedicineDownloadTool.imp
 
     public class User
     {
-        // Fields
         private string userName;
         private string passWord;
 
-        // Methods
         internal User(string userName, string passWord)
         {
             this.userName = userName;

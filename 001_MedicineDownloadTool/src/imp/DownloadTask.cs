@@ -14,7 +14,7 @@ namespace MedicineDownloadTool.imp
         private SubsRecord record;
         /// <summary>
         /// A Semaphore wraps an OS handle and is left out of serialization. After deserialization
-        /// it is null until temp assigns it.
+        /// it is null until downloadInSlot assigns it.
         /// </summary>
         [NonSerialized]
         private Semaphore sem;
@@ -53,7 +53,8 @@ namespace MedicineDownloadTool.imp
         private void doTask(Object o)
         {
 
-            // Only a task in the pre or failed state downloads; any other gives temp its release.
+            // Only a task in the pre or failed state downloads; any other gives downloadInSlot its
+            // release.
             if (state != ETaskState.pre && state != ETaskState.failed)
             {
                 sem.Release();
@@ -89,14 +90,14 @@ namespace MedicineDownloadTool.imp
             finally
             {
                 
-                    // Always runs, so temp's WaitOne returns however the download ends.
+                    // Always runs, so downloadInSlot's WaitOne returns however the download ends.
                     DownloadTaskManager.getInstance().notifyFinish(this);
                     sem.Release();
             }
 
         }
        
-        private void temp(Object o)
+        private void downloadInSlot(Object o)
         {
             // One of the manager's download slots is held until doTask finishes, so at most the
             // set number of downloads run at once.
@@ -120,9 +121,10 @@ namespace MedicineDownloadTool.imp
         {
             if (state == ETaskState.pre || state == ETaskState.failed)
             {
-                // The "hello" state object is ignored by temp. temp waits on its own thread, not a
-                // pool thread: under Mono the service call needs the pool, so waiting there starves it.
-                new Thread(this.temp).Start("hello");
+                // The "hello" state object is ignored by downloadInSlot, which waits on its own
+                // thread, not a pool thread: under Mono the service call needs the pool, so waiting
+                // there starves it.
+                new Thread(this.downloadInSlot).Start("hello");
             }
             else if (state == ETaskState.doing)
             {

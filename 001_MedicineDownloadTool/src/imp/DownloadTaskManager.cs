@@ -75,11 +75,11 @@ namespace MedicineDownloadTool.imp
         /// </summary>
         internal int getTotalPageNum()
         {
-            int maxx = InquireManager.getShowNumber();
-            if (buff.Count % maxx == 0)
-                return buff.Count / maxx;
+            int showNum = InquireManager.getShowNumber();
+            if (buff.Count % showNum == 0)
+                return buff.Count / showNum;
             else
-                return buff.Count / maxx + 1;
+                return buff.Count / showNum + 1;
         }
 
         /// <summary>
@@ -87,14 +87,14 @@ namespace MedicineDownloadTool.imp
         /// </summary>
         internal int getCurrentPageIndex()
         {
-            int maxx = InquireManager.getShowNumber();
+            int showNum = InquireManager.getShowNumber();
             int current = currentIndex + 1;
             if (buff.Count == 0)
                 return 0;
-            if (current % maxx == 0)
-                return current / maxx;
+            if (current % showNum == 0)
+                return current / showNum;
             else
-                return current / maxx + 1;
+                return current / showNum + 1;
         }
 
         internal void createResult(EDownloadShowType type)
@@ -144,31 +144,31 @@ namespace MedicineDownloadTool.imp
         internal List<DownloadTask> showTasks(EAdjustType type)
         {
             List<DownloadTask> result = new List<DownloadTask>();
-            int maxx = InquireManager.getShowNumber();
+            int showNum = InquireManager.getShowNumber();
             if (type == EAdjustType.start)
                 currentIndex = 0;
             else if (type == EAdjustType.next)
             {
                 // Moves only if the next page holds at least one item: with 20 items, index 10
                 // stays put; with 21 items it moves to 20.
-                if (currentIndex + maxx + 1 <= buff.Count)
-                    currentIndex += maxx;
+                if (currentIndex + showNum + 1 <= buff.Count)
+                    currentIndex += showNum;
             }
             else if (type == EAdjustType.previous)
             {
-                if (currentIndex - maxx >= 0)
-                    currentIndex -= maxx;
+                if (currentIndex - showNum >= 0)
+                    currentIndex -= showNum;
             }
             else if (type == EAdjustType.end)
             {
                 // Start of the last page: at 10 per page, 25 items give 20, 20 items give 10, and
                 // none give -10, which is clamped to 0.
-                int n = buff.Count % maxx;
-                currentIndex = buff.Count - n - (n == 0 ? maxx : 0);
+                int n = buff.Count % showNum;
+                currentIndex = buff.Count - n - (n == 0 ? showNum : 0);
                 if (currentIndex < 0)
                     currentIndex = 0;
             }
-            for (int i = 0; i < maxx && (i + currentIndex) < buff.Count; i++)
+            for (int i = 0; i < showNum && (i + currentIndex) < buff.Count; i++)
             {
                 result.Add(buff[i + currentIndex]);
             }

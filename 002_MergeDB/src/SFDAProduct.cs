@@ -7,7 +7,7 @@ namespace MergeDB
     {
         private string code;
         private string genericName;
-        private string approvlNumber;
+        private string approvalNumber;
         private string spec;
         private string packageSpec;
         private string manu;
@@ -17,7 +17,7 @@ namespace MergeDB
         {
             this.code = code;
             this.genericName = genericName;
-            this.approvlNumber=approvalNumber;
+            this.approvalNumber=approvalNumber;
             this.spec = spec;
             this.packageSpec = packageSpec;
             this.appTime = appTime;
@@ -31,7 +31,7 @@ namespace MergeDB
 
         public string getApprovalNumber()
         {
-            return approvlNumber;
+            return approvalNumber;
         }
 
         public string getGenericName()

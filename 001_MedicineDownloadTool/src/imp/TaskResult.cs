@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using MedicineDownloadTool.productDownload;
-using MedicineDownloadTool.imp;
 
 namespace MedicineDownloadTool.imp
 {

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MedicineDownloadTool.imp;
-using MedicineDownloadTool.ui;
 using MedicineDownloadTool.approvedProductList;
 using MedicineDownloadTool.canceledProductList;
-using MedicineDownloadTool;
 using MergeDB;
 
 namespace MedicineDownloadTool.ui
